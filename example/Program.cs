@@ -1,0 +1,1 @@
+new Installer.Extensions.WinUtilitiesExtensions().SendMessageSettingChangeEnvironment();
