@@ -35,10 +35,9 @@ namespace Installer.Extensions
         /// </summary>
         public void SendMessageSettingChangeEnvironment()
         {
-            var result = IntPtr.Zero;
             SendMessageTimeout((IntPtr)HWND_BROADCAST,
                 WM_SETTINGCHANGE, 
-                IntPtr.Zero, "Environment", 0, 5000, out result);
+                IntPtr.Zero, "Environment", 0, 5000, out _);
         }
     }
 }
