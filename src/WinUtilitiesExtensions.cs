@@ -35,7 +35,7 @@ namespace Installer.Extensions
         /// </summary>
         public void SendMessageSettingChangeEnvironment()
         {
-            SendMessageTimeout((IntPtr)HWND_BROADCAST,
+            SendMessageTimeout(HWND_BROADCAST,
                 WM_SETTINGCHANGE, 
                 IntPtr.Zero, "Environment", 0, 5000, out _);
         }
